@@ -100,21 +100,23 @@ namespace WinX.Tests
             // its loop reads and closes it.
             Form shown = null;
             string text = null;
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
+            using (var timer = new Timer { Interval = 100 })
             {
-                foreach (Form open in Application.OpenForms)
-                    if (open != form)
-                        shown = open;
-                if (shown != null)
+                timer.Tick += (s, e) =>
                 {
-                    timer.Stop();
-                    text = (string)shown.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(shown);
-                    shown.Close();
-                }
-            };
-            timer.Start();
-            Assert.Empty(Click("bFirewall"));
+                    foreach (Form open in Application.OpenForms)
+                        if (open != form)
+                            shown = open;
+                    if (shown != null)
+                    {
+                        timer.Stop();
+                        text = (string)shown.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(shown);
+                        shown.Close();
+                    }
+                };
+                timer.Start();
+                Assert.Empty(Click("bFirewall"));
+            }
             Assert.Equal("Name empty", text);
         }
     }
